@@ -101,7 +101,7 @@ namespace _20110427Cs文本阅读器
         private void 打开ToolStripMenuItem_Click(object sender, EventArgs e)//打开文件，并刷新
         {
             OpenFileDialog openFileDialog1 = new OpenFileDialog();
-            openFileDialog1.Filter = "*.txt|";
+            openFileDialog1.Filter = "*.txt|*.txt";
             openFileDialog1.ShowDialog();
             // A new dialog starts with an empty FileName, so cancelling leaves it empty and
             // nothing is loaded.
@@ -292,14 +292,17 @@ namespace _20110427Cs文本阅读器
 
         private void txtMain_MouseWheel(object sender, MouseEventArgs e)
         {
-            int get = txtMain.GetLineFromCharIndex(txtMain.SelectionStart);
+            // Lines count from the first line's number, which is 0 under .NET but 1 under Mono,
+            // while GetFirstCharIndexFromLine counts from 0 on both.
+            int first = txtMain.GetLineFromCharIndex(0);
+            int get = txtMain.GetLineFromCharIndex(txtMain.SelectionStart) - first;
             // One wheel notch reports a Delta of 120, so each notch moves the caret 3 lines. Wheel
             // up is a positive Delta, which moves towards the start.
             get -= (e.Delta / 40);
             if (get < 0)
                 get = 0;
-            if (get > txtMain.GetLineFromCharIndex(txtMain.Text.Length))
-                get = txtMain.GetLineFromCharIndex(txtMain.Text.Length);
+            if (get > txtMain.GetLineFromCharIndex(txtMain.Text.Length) - first)
+                get = txtMain.GetLineFromCharIndex(txtMain.Text.Length) - first;
             txtMain.SelectionStart = txtMain.GetFirstCharIndexFromLine(get);
             GetReadPercent();
             SaveLastRead(txtfilename + ".lsr");
@@ -398,6 +401,9 @@ namespace _20110427Cs文本阅读器
 
          private void Form1_SizeChanged(object sender, EventArgs e)
         {
+            // The autoscaling in InitializeComponent resizes the form before Form1_Load has read
+            // size.dt, so nothing is written until the window exists.
+            if (!this.IsHandleCreated) return;
             // Height is written before width, the order Getconfig reads them back.
             FileStream fs = new FileStream("size.dt", FileMode.Create);
             fs.Close();
