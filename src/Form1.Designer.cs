@@ -263,6 +263,7 @@ namespace _20110427Cs文本阅读器
             this.txtMain.Click += new System.EventHandler(this.txtMain_Click);
             this.txtMain.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMain_KeyDown);
             this.txtMain.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtMain_KeyPress);
+            this.txtMain.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtMain_Click);
             this.txtMain.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.txtMain_MouseWheel);
             // 
             // 复制ToolStripMenuItem

@@ -77,12 +77,12 @@ namespace _20110427Cs文本阅读器
 
         private void GetBookmark(string filename)//载入书签
         {
-            // When there is no bookmark file, the menu is not touched.
-            if (File.Exists(filename))
-            {
+            // The old bookmarks are cleared even when there is no bookmark file.
             书签ToolStripMenuItem.DropDownItems.Clear();
             书签ToolStripMenuItem.DropDownItems.Insert(0,this.添加书签ToolStripMenuItem);
             书签ToolStripMenuItem.DropDownItems.Insert(1,this.toolStripSeparator2);
+            if (File.Exists(filename))
+            {
             StreamReader sr = new StreamReader(filename, true);
             // Bookmarks go after Add and the separator, at indexes 2 to 7. This matches the six
             // lines the add handler can write.
@@ -207,10 +207,10 @@ namespace _20110427Cs文本阅读器
             LoadReadHistory();
             Getconfig();
             ColorConverter cc = new ColorConverter();
-            if (backcolor != null) this.txtMain.BackColor = (Color)cc.ConvertFromString(backcolor);
-            if (forecolor != null) this.txtMain.ForeColor = (Color)cc.ConvertFromString(forecolor);
+            if (backcolor != null) this.txtMain.BackColor = (Color)cc.ConvertFromInvariantString(backcolor);
+            if (forecolor != null) this.txtMain.ForeColor = (Color)cc.ConvertFromInvariantString(forecolor);
             FontConverter fc = new FontConverter();
-            if (font != null) this.txtMain.Font = (Font)fc.ConvertFromString(font);
+            if (font != null) this.txtMain.Font = (Font)fc.ConvertFromInvariantString(font);
             // size.dt holds height then width, in the order Form1_SizeChanged writes them. A
             // missing width parses to 0, and the form's minimum size then applies. Setting Size
             // here also raises SizeChanged, which rewrites size.dt.
@@ -227,8 +227,8 @@ namespace _20110427Cs文本阅读器
         private void menuitem_Click(object sender, EventArgs e) //打开阅读历史
         {
             ToolStripMenuItem tmp = (ToolStripMenuItem)sender;
-            // A history item's text is the full path. If the file is gone, txtfilename keeps the
-            // previous path.
+            // A history item's text is the full path. If the file is gone, no file is open, so the
+            // previous book's place is not overwritten.
             if (File.Exists(tmp.Text))
             {
             StreamReader sr = new StreamReader(tmp.Text,EncodingType.GetType(tmp.Text));
@@ -239,7 +239,7 @@ namespace _20110427Cs文本阅读器
             txtfilename = tmp.Text;
             tssTotalWords.Text=txtMain.Text.Length.ToString();
             }
-            else txtMain.Text = "文本不存在";
+            else { txtMain.Text = "文本不存在"; txtfilename = ""; }
         }
 
         private void bookmarkitem_Click(object sender, EventArgs e) //打开书签
@@ -254,15 +254,18 @@ namespace _20110427Cs文本阅读器
         }
         private void txtMain_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Swallowing every typed character keeps the text unchanged. KeyDown still runs, so
-            // arrow keys and the Ctrl shortcuts keep working.
+            // Swallowing every typed character, and Delete in KeyDown, keeps the text unchanged.
+            // KeyDown still runs, so arrow keys and the Ctrl shortcuts keep working.
             e.Handled = true;
         }
 
         private void txtMain_KeyDown(object sender, KeyEventArgs e)//实现按键快捷键
         {
+            // This runs before the key moves the caret, so KeyUp saves the place again after it.
             GetReadPercent();
             SaveLastRead(txtfilename + ".lsr");
+            // Delete raises no KeyPress, so it is swallowed here.
+            if (e.KeyCode == Keys.Delete) e.Handled = true;
             // The text box has ShortcutsEnabled off, so Ctrl keys reach this code. Ctrl+A adds a
             // bookmark instead of selecting all.
             if (e.Control)
@@ -333,8 +336,7 @@ namespace _20110427Cs文本阅读器
                 }
                 wr.Close();
             }
-            // This runs even with no file open and only rebuilds the menu if the bookmark file
-            // exists.
+            // This runs even with no file open, and then leaves only Add in the menu.
             GetBookmark(txtfilename + ".书签");
         }
 
@@ -402,8 +404,8 @@ namespace _20110427Cs文本阅读器
          private void Form1_SizeChanged(object sender, EventArgs e)
         {
             // The autoscaling in InitializeComponent resizes the form before Form1_Load has read
-            // size.dt, so nothing is written until the window exists.
-            if (!this.IsHandleCreated) return;
+            // size.dt, so nothing is written until the window exists, nor while it is minimized.
+            if (!this.IsHandleCreated || this.WindowState == FormWindowState.Minimized) return;
             // Height is written before width, the order Getconfig reads them back.
             FileStream fs = new FileStream("size.dt", FileMode.Create);
             fs.Close();

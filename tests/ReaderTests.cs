@@ -13,6 +13,7 @@ namespace _20110427Cs文本阅读器.Tests
     public class ReaderTests : IDisposable
     {
         private readonly string oldDir = Directory.GetCurrentDirectory();
+        private readonly System.Globalization.CultureInfo oldCulture = System.Threading.Thread.CurrentThread.CurrentCulture;
         private readonly string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
         private Form1 form;
 
@@ -26,6 +27,7 @@ namespace _20110427Cs文本阅读器.Tests
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
                 f.Dispose();
+            System.Threading.Thread.CurrentThread.CurrentCulture = oldCulture;
             Directory.SetCurrentDirectory(oldDir);
             Directory.Delete(dir, true);
         }
@@ -71,16 +73,18 @@ namespace _20110427Cs文本阅读器.Tests
         [Fact]
         public void SettingsAndHistoryComeBackOnLoad()
         {
-            File.WriteAllText("bc.dt", "Blue\n");
+            // The settings are written invariant, and must read back under a culture with other separators.
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            File.WriteAllText("bc.dt", "255, 128, 0\n");
             File.WriteAllText("lc.dt", "Yellow\n");
-            File.WriteAllText("zt.dt", "Arial, 12pt\n");
+            File.WriteAllText("zt.dt", "Arial, 10.5pt\n");
             File.WriteAllText("size.dt", "500\n700\n");
             File.WriteAllText("ophistory.dt", "/a/1.txt\n/a/2.txt\n");
             form = new Form1();
             form.Show();
-            Assert.Equal(Color.Blue, Txt.BackColor);
+            Assert.Equal(Color.FromArgb(255, 128, 0), Txt.BackColor);
             Assert.Equal(Color.Yellow, Txt.ForeColor);
-            Assert.Equal(12f, Txt.Font.SizeInPoints);
+            Assert.Equal(10.5f, Txt.Font.SizeInPoints);
             Assert.Equal(new Size(700, 500), form.Size);
             Assert.Equal(new[] { "打开     Ctrl+O", "/a/1.txt", "/a/2.txt", "", "退出     Ctrl+Q" }, Items("toolStripMenuItem1"));
             Assert.Equal(new[] { "500", "700" }, File.ReadAllLines("size.dt"));
@@ -92,13 +96,20 @@ namespace _20110427Cs文本阅读器.Tests
             string path = Write("a.txt", Encoding.UTF8.GetBytes("一二三四五六七八九十"));
             File.WriteAllText(path + ".书签", "3\n1\n");
             File.WriteAllText(path + ".lsr", "5\n");
-            StartAndOpen(path, Path.Combine(dir, "gone.txt"));
+            StartAndOpen(path, Path.Combine(dir, "gone.txt"), Write("b.txt", Encoding.UTF8.GetBytes(Lines(1))));
             Assert.Equal("一二三四五六七八九十", Txt.Text);
             Assert.Equal("10", Get<ToolStripStatusLabel>(form, "tssTotalWords").Text);
             Assert.Equal(new[] { "添加书签    Ctrl+A", "", "3", "1" }, Items("书签ToolStripMenuItem"));
             Assert.Equal(5, Txt.SelectionStart);
             Get<ToolStripMenuItem>(form, "toolStripMenuItem1").DropDownItems[2].PerformClick();
             Assert.Equal("文本不存在", Txt.Text);
+            // Moving in that message must not overwrite the previous book's place.
+            Call("txtMain_Click", Txt, EventArgs.Empty);
+            Assert.Equal("5", File.ReadAllLines(path + ".lsr")[0]);
+            // A book with no bookmark file shows none of the previous book's bookmarks.
+            Get<ToolStripMenuItem>(form, "toolStripMenuItem1").DropDownItems[3].PerformClick();
+            Assert.Equal("第0行文字", Txt.Text);
+            Assert.Equal(new[] { "添加书签    Ctrl+A", "" }, Items("书签ToolStripMenuItem"));
         }
 
         [Fact]
