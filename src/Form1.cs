@@ -60,16 +60,16 @@ namespace _20110427Cs文本阅读器
             FileStream fs=new FileStream("ophistory.dt",FileMode.OpenOrCreate);
             fs.Close();
             StreamReader sr=new StreamReader("ophistory.dt",true);
-            this.toolStripMenuItem1.DropDownItems.Clear();
-             toolStripMenuItem1.DropDownItems.Insert(0,this.打开ToolStripMenuItem);
-             toolStripMenuItem1.DropDownItems.Insert(1, this.toolStripSeparator1);
-             toolStripMenuItem1.DropDownItems.Insert(2, this.退出ToolStripMenuItem);
+            this.文件ToolStripMenuItem.DropDownItems.Clear();
+             文件ToolStripMenuItem.DropDownItems.Insert(0,this.打开ToolStripMenuItem);
+             文件ToolStripMenuItem.DropDownItems.Insert(1, this.toolStripSeparator1);
+             文件ToolStripMenuItem.DropDownItems.Insert(2, this.退出ToolStripMenuItem);
              // History items go at indexes 1 to 5, between Open and the separator. Peek returns -1
              // at end of file, which stops the loop early for shorter files.
              for (int i = 1; i <=5&&sr.Peek()>0; i++) 
             {
                 ToolStripMenuItem i1 = new ToolStripMenuItem(sr.ReadLine());
-                toolStripMenuItem1.DropDownItems.Insert(i, i1);
+                文件ToolStripMenuItem.DropDownItems.Insert(i, i1);
                 i1.Click += new EventHandler(menuitem_Click); 
             }
             sr.Close();

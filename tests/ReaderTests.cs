@@ -62,7 +62,7 @@ namespace _20110427Cs文本阅读器.Tests
             File.WriteAllLines("ophistory.dt", history);
             form = new Form1();
             form.Show();
-            Get<ToolStripMenuItem>(form, "toolStripMenuItem1").DropDownItems[1].PerformClick();
+            Get<ToolStripMenuItem>(form, "文件ToolStripMenuItem").DropDownItems[1].PerformClick();
         }
 
         private string Lines(int n)
@@ -86,7 +86,7 @@ namespace _20110427Cs文本阅读器.Tests
             Assert.Equal(Color.Yellow, Txt.ForeColor);
             Assert.Equal(10.5f, Txt.Font.SizeInPoints);
             Assert.Equal(new Size(700, 500), form.Size);
-            Assert.Equal(new[] { "打开     Ctrl+O", "/a/1.txt", "/a/2.txt", "", "退出     Ctrl+Q" }, Items("toolStripMenuItem1"));
+            Assert.Equal(new[] { "打开     Ctrl+O", "/a/1.txt", "/a/2.txt", "", "退出     Ctrl+Q" }, Items("文件ToolStripMenuItem"));
             Assert.Equal(new[] { "500", "700" }, File.ReadAllLines("size.dt"));
         }
 
@@ -101,13 +101,13 @@ namespace _20110427Cs文本阅读器.Tests
             Assert.Equal("10", Get<ToolStripStatusLabel>(form, "tssTotalWords").Text);
             Assert.Equal(new[] { "添加书签    Ctrl+A", "", "3", "1" }, Items("书签ToolStripMenuItem"));
             Assert.Equal(5, Txt.SelectionStart);
-            Get<ToolStripMenuItem>(form, "toolStripMenuItem1").DropDownItems[2].PerformClick();
+            Get<ToolStripMenuItem>(form, "文件ToolStripMenuItem").DropDownItems[2].PerformClick();
             Assert.Equal("文本不存在", Txt.Text);
             // Moving in that message must not overwrite the previous book's place.
             Call("txtMain_Click", Txt, EventArgs.Empty);
             Assert.Equal("5", File.ReadAllLines(path + ".lsr")[0]);
             // A book with no bookmark file shows none of the previous book's bookmarks.
-            Get<ToolStripMenuItem>(form, "toolStripMenuItem1").DropDownItems[3].PerformClick();
+            Get<ToolStripMenuItem>(form, "文件ToolStripMenuItem").DropDownItems[3].PerformClick();
             Assert.Equal("第0行文字", Txt.Text);
             Assert.Equal(new[] { "添加书签    Ctrl+A", "" }, Items("书签ToolStripMenuItem"));
         }
@@ -119,7 +119,7 @@ namespace _20110427Cs文本阅读器.Tests
             string u8 = Write("u8.txt", new UTF8Encoding(false).GetBytes("中文文本"));
             StartAndOpen(gb, u8);
             Assert.Equal("中文文本", Txt.Text);
-            Get<ToolStripMenuItem>(form, "toolStripMenuItem1").DropDownItems[2].PerformClick();
+            Get<ToolStripMenuItem>(form, "文件ToolStripMenuItem").DropDownItems[2].PerformClick();
             Assert.Equal("中文文本", Txt.Text);
         }
 
