@@ -41,10 +41,9 @@ namespace _20110427Cs文本阅读器
             if (File.Exists(filename))
             { 
             StreamReader sr = new StreamReader(filename, true);
-            string a = sr.ReadLine();
-            sr.Close();
             int i;
-            int.TryParse(a, out i);
+            int.TryParse(sr.ReadLine(), out i);
+            sr.Close();
             // Zero is left alone. An offset past the end, such as one saved before the file
             // shrank, is ignored.
             if (i>0&&i<=txtMain.TextLength)
@@ -68,9 +67,9 @@ namespace _20110427Cs文本阅读器
              // at end of file, which stops the loop early for shorter files.
              for (int i = 1; i <=5&&sr.Peek()>0; i++) 
             {
-                ToolStripMenuItem i1 = new ToolStripMenuItem(sr.ReadLine());
-                文件ToolStripMenuItem.DropDownItems.Insert(i, i1);
-                i1.Click += new EventHandler(menuitem_Click); 
+                ToolStripMenuItem item = new ToolStripMenuItem(sr.ReadLine());
+                文件ToolStripMenuItem.DropDownItems.Insert(i, item);
+                item.Click += new EventHandler(menuitem_Click); 
             }
             sr.Close();
         }
@@ -88,9 +87,9 @@ namespace _20110427Cs文本阅读器
             // lines the add handler can write.
             for (int i = 2; i <=7&&sr.Peek()>0; i++)
             {
-                ToolStripMenuItem i1 = new ToolStripMenuItem(sr.ReadLine());
-                书签ToolStripMenuItem.DropDownItems.Insert(i,i1);
-                i1.Click += new EventHandler(bookmarkitem_Click);
+                ToolStripMenuItem item = new ToolStripMenuItem(sr.ReadLine());
+                书签ToolStripMenuItem.DropDownItems.Insert(i,item);
+                item.Click += new EventHandler(bookmarkitem_Click);
             }
             sr.Close();
             }
@@ -113,8 +112,7 @@ namespace _20110427Cs文本阅读器
                 txtMain.Text = sr.ReadToEnd();
                 sr.Close();
                 // The count is in UTF-16 characters, not words.
-                decimal d = txtMain.Text.Length;
-                tssTotalWords.Text = d.ToString();
+                tssTotalWords.Text = txtMain.Text.Length.ToString();
                 #region  //修改阅读历史
                 FileStream fs = new FileStream("ophistory.dt", FileMode.OpenOrCreate);
                 fs.Close();
@@ -150,32 +148,28 @@ namespace _20110427Cs文本阅读器
          private void 颜色设置ToolStripMenuItem_Click(object sender, EventArgs e)//背景颜色修改
         {
             ColorDialog BC = new ColorDialog();
-            DialogResult rt = BC.ShowDialog();
-            if (rt == DialogResult.OK)
+            if (BC.ShowDialog() == DialogResult.OK)
             {
                 txtMain.BackColor = BC.Color;
                 FileStream fs = new FileStream("bc.dt",FileMode.Create);
                 fs.Close();
                 StreamWriter sw = new StreamWriter("bc.dt");
                 ColorConverter cc = new ColorConverter();
-               string wer = cc.ConvertToInvariantString(BC.Color);
-                sw.WriteLine(wer);
+                sw.WriteLine(cc.ConvertToInvariantString(BC.Color));
                 sw.Close();
             }
         }
         private void 文本色ToolStripMenuItem_Click(object sender, EventArgs e)//文本颜色修改
         {
             ColorDialog TC = new ColorDialog();
-            DialogResult rt = TC.ShowDialog();
-            if (rt == DialogResult.OK)
+            if (TC.ShowDialog() == DialogResult.OK)
             {
                 txtMain.ForeColor = TC.Color;
                 FileStream fs = new FileStream("lc.dt", FileMode.Create);
                 fs.Close();
                 StreamWriter sw = new StreamWriter("lc.dt");
                 ColorConverter cc = new ColorConverter();
-                string wer = cc.ConvertToInvariantString(TC.Color);
-                sw.WriteLine(wer);
+                sw.WriteLine(cc.ConvertToInvariantString(TC.Color));
                 sw.Close();
             }
         }
@@ -185,15 +179,13 @@ namespace _20110427Cs文本阅读器
         private void 字体更改ToolStripMenuItem_Click(object sender, EventArgs e)//字体更改记录
         {
             FontDialog FD = new FontDialog();
-            DialogResult rt = FD.ShowDialog();
-            if (rt == DialogResult.OK)
+            if (FD.ShowDialog() == DialogResult.OK)
             { txtMain.Font = FD.Font;
             FileStream fs=new FileStream("zt.dt",FileMode.Create);
             fs.Close();
             FontConverter fc = new FontConverter();
-            string qwe = fc.ConvertToInvariantString(FD.Font);
             StreamWriter sw=new StreamWriter("zt.dt");
-            sw.WriteLine(qwe);
+            sw.WriteLine(fc.ConvertToInvariantString(FD.Font));
             sw.Close();
             }
         }
@@ -217,26 +209,26 @@ namespace _20110427Cs文本阅读器
             if (height != null)
             {
                 int hei;
-                int wei;
+                int wid;
                 int.TryParse(height, out hei);
-                int.TryParse(width, out wei);
-                this.Size = new Size(wei, hei);
+                int.TryParse(width, out wid);
+                this.Size = new Size(wid, hei);
             }
         }
 
         private void menuitem_Click(object sender, EventArgs e) //打开阅读历史
         {
-            ToolStripMenuItem tmp = (ToolStripMenuItem)sender;
+            ToolStripMenuItem historyitem = (ToolStripMenuItem)sender;
             // A history item's text is the full path. If the file is gone, no file is open, so the
             // previous book's place is not overwritten.
-            if (File.Exists(tmp.Text))
+            if (File.Exists(historyitem.Text))
             {
-            StreamReader sr = new StreamReader(tmp.Text,EncodingType.GetType(tmp.Text));
+            StreamReader sr = new StreamReader(historyitem.Text,EncodingType.GetType(historyitem.Text));
             txtMain.Text = sr.ReadToEnd();
             sr.Close();
-            GetBookmark(tmp.Text+".书签");
-            LastRead(tmp.Text + ".lsr");
-            txtfilename = tmp.Text;
+            GetBookmark(historyitem.Text+".书签");
+            LastRead(historyitem.Text + ".lsr");
+            txtfilename = historyitem.Text;
             tssTotalWords.Text=txtMain.Text.Length.ToString();
             }
             else { txtMain.Text = "文本不存在"; txtfilename = ""; }
@@ -298,15 +290,15 @@ namespace _20110427Cs文本阅读器
             // Lines count from the first line's number, which is 0 under .NET but 1 under Mono,
             // while GetFirstCharIndexFromLine counts from 0 on both.
             int first = txtMain.GetLineFromCharIndex(0);
-            int get = txtMain.GetLineFromCharIndex(txtMain.SelectionStart) - first;
+            int line = txtMain.GetLineFromCharIndex(txtMain.SelectionStart) - first;
             // One wheel notch reports a Delta of 120, so each notch moves the caret 3 lines. Wheel
             // up is a positive Delta, which moves towards the start.
-            get -= (e.Delta / 40);
-            if (get < 0)
-                get = 0;
-            if (get > txtMain.GetLineFromCharIndex(txtMain.Text.Length) - first)
-                get = txtMain.GetLineFromCharIndex(txtMain.Text.Length) - first;
-            txtMain.SelectionStart = txtMain.GetFirstCharIndexFromLine(get);
+            line -= (e.Delta / 40);
+            if (line < 0)
+                line = 0;
+            if (line > txtMain.GetLineFromCharIndex(txtMain.Text.Length) - first)
+                line = txtMain.GetLineFromCharIndex(txtMain.Text.Length) - first;
+            txtMain.SelectionStart = txtMain.GetFirstCharIndexFromLine(line);
             GetReadPercent();
             SaveLastRead(txtfilename + ".lsr");
         }
